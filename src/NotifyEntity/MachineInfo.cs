@@ -1,0 +1,9 @@
+namespace NotifyEntity
+{
+    /// <summary>
+    /// 本地机器信息
+    /// </summary>
+    public class MachineInfo
+    {
+    }
+}
