@@ -54,18 +54,15 @@ namespace NotifyCurrent
             // Paths are resolved against the application's base directory, not the working
             // directory, so they do not depend on how the program was launched.
             string SysConfigPath = @"Config\SysConfig.xml";
-            NotifyConfig.SysConfig config = NotifyConfig.SysConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SysConfigPath));
-            SysConfig = config;
+            SysConfig = NotifyConfig.SysConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SysConfigPath));
 
             // Messenger and proxy settings are read from the User folder, system settings from
             // Config.
             string AliwayNotifyConfigPath = @"User\AliwayNotifyConfig.xml";
-            NotifyConfig.AliwayNotifyConfig config3 = NotifyConfig.AliwayNotifyConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AliwayNotifyConfigPath));
-            AliwayNotifyConfig = config3;
+            AliwayNotifyConfig = NotifyConfig.AliwayNotifyConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AliwayNotifyConfigPath));
 
             string ProxyAutoConfigPath = @"User\ProxyAutoConfig.xml";
-            NotifyConfig.ProxyAutoConfig config4 = NotifyConfig.ProxyAutoConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ProxyAutoConfigPath));
-            ProxyAutoConfig = config4;
+            ProxyAutoConfig = NotifyConfig.ProxyAutoConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ProxyAutoConfigPath));
         }
     }
 }
